@@ -1,0 +1,9 @@
+public enum AnimationType
+{
+    STANDING,
+    BASIC,
+    DRIBBLE,
+    SLIDING,
+    CELEBRATION,
+    STANDINGUP,
+}

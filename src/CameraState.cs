@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public enum CameraState
+{
+    Parade,
+    Game,
+    ShowRunning,
+    ShowPeople,
+    ShootParade,
+
+};

@@ -1,0 +1,7 @@
+public enum FeatureViewPosType
+{
+    MIDDLE,
+    LEFT,
+    RIGHT,
+    MIDDLE_LONG,
+}

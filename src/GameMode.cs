@@ -1,0 +1,6 @@
+public enum GameMode
+{
+    Test,
+    Match,
+    ShootOut,
+}

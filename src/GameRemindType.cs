@@ -1,0 +1,5 @@
+public enum GameRemindType
+{
+    Icing,
+    Offside,
+}

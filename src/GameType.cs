@@ -1,0 +1,7 @@
+public enum GameType
+{
+    Shootout,
+    Cup,
+    Tour,
+    QuickPlay,
+}

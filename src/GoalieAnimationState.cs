@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public enum GoalieAnimationState
+{
+	Standing,
+	Down,
+	GetBall,
+	MoveWithBall,
+	
+}

@@ -1,0 +1,8 @@
+public enum OnceAnimation
+{
+    nul, 
+    Scramble,
+    Push,
+    Tumble,
+    
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public enum PassState
+{
+    nul,
+    rotation,
+    pass,
+    passing,
+    justShootOut,
+}

@@ -1,0 +1,5 @@
+public enum PlayerEvent
+{
+    SHOT,
+    GOALIE_DEFENSE,
+}

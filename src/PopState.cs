@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public enum PopState
+{
+    NULL,
+    
+    Sale,
+    Login,  
+    Exit,  
+    EnergyShop, 
+    
+}

@@ -1,0 +1,7 @@
+public enum ShootState
+{
+    nul, 
+    rotation, 
+    shoot, 
+    shooting,
+}

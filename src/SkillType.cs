@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public enum SkillType {
+	
+	SKILL_SPEED,
+	SKILL_SHOOT,
+	SKILL_PASS,
+	SKILL_DEFENSE,
+	SKILL_GOALKEEPER,
+	SKILL_SUPERSTAR,
+	
+}

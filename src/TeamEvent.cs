@@ -1,0 +1,7 @@
+public enum TeamEvent
+    {
+        ICING,
+        FOUL,
+        OFFSIDE,
+        GET_BALL,
+    }

@@ -1,0 +1,5 @@
+public enum TranslateType
+{
+    Move,
+    Slide,
+}

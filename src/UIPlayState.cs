@@ -1,0 +1,10 @@
+using UnityEngine;
+
+    public enum UIPlayState
+    {
+        Null,
+        Attack,
+        Defense,
+        GoalKeeperHasBall,
+        ShootAttack
+    }
